@@ -1,0 +1,313 @@
+using Zalvotia.Ics.Stretch.Enums;
+using Zalvotia.Ics.Stretch.StretchTemporaryDetails;
+using System;
+using System.Collections.Generic;
+using Volo.Abp.Application.Dtos;
+
+namespace Zalvotia.Ics.Stretch.Records.Dtos
+{
+    /// <summary>
+    /// Read model of one tensioning detail. Data1 and Data2 are already parsed into lists of [x, y]
+    /// pairs, for example [112.27, 0.63].
+    /// </summary>
+    [Serializable]
+    public class StretchDetailDto : EntityDto<Guid>
+    {
+        /// <summary>
+        /// PLC编号
+        /// </summary>
+        public string? DeviceNo { get; set; }
+
+        /// <summary>
+        /// 数据标记（设备主机生成的数据唯一标识用）
+        /// </summary>
+        public Guid RecordId { get; set; }
+
+        /// <summary>
+        /// 记录时间
+        /// </summary>
+        public DateTime RecordTime { get; set; }
+
+        /// <summary>
+        /// 桥梁编号
+        /// </summary>
+        public string? BridgeNo { get; set; }
+
+        /// <summary>
+        /// 孔位
+        /// </summary>
+        public string? HoleLocation { get; set; }
+
+        /// <summary>
+        /// 孔道
+        /// </summary>
+        public string? Hole { get; set; }
+
+        /// <summary>
+        /// 是否合格
+        /// </summary>
+        public bool IsQualified { get; set; }
+
+        /// <summary>
+        /// 张拉模式
+        /// </summary>
+        public StretchRecordMode StretchMode { get; set; }
+
+        /// <summary>
+        /// 设计张拉力(KN)
+        /// </summary>
+        public double TensionControl { get; set; }
+
+        /// <summary>
+        /// 实际张拉力(KN)
+        /// </summary>
+        public double ActualLoad { get; set; }
+
+        /// <summary>
+        /// 理论张拉力(KN)
+        /// </summary>
+        public double TheoryLoad { get; set; }
+
+        /// <summary>
+        /// 实际伸长量(MM)
+        /// </summary>
+        public double ActualElongation { get; set; }
+
+        /// <summary>
+        /// 理论伸长量(MM)
+        /// </summary>
+        public double TheoryElongation { get; set; }
+
+        /// <summary>
+        /// 伸长量偏差值
+        /// </summary>
+        public double ElongationMargin { get; set; }
+
+        /// <summary>
+        /// A1-1-10力KN
+        /// </summary>
+        public double A110Load { get; set; }
+
+        /// <summary>
+        /// A1-1-10压力MPa
+        /// </summary>
+        public double A110Pressure { get; set; }
+
+        /// <summary>
+        /// A1-1-10伸长量MM
+        /// </summary>
+        public double A110Elongation { get; set; }
+
+        /// <summary>
+        /// A2-1-10力KN
+        /// </summary>
+        public double A210Load { get; set; }
+
+        /// <summary>
+        /// A2-1-10压力MPa
+        /// </summary>
+        public double A210Pressure { get; set; }
+
+        /// <summary>
+        /// A2-1-10伸长量MM
+        /// </summary>
+        public double A210Elongation { get; set; }
+
+        /// <summary>
+        /// A1-1-20力KN
+        /// </summary>
+        public double A120Load { get; set; }
+
+        /// <summary>
+        /// A1-1-20压力MPa
+        /// </summary>
+        public double A120Pressure { get; set; }
+
+        /// <summary>
+        /// A1-1-20伸长量MM
+        /// </summary>
+        public double A120Elongation { get; set; }
+
+        /// <summary>
+        /// A2-1-20力KN
+        /// </summary>
+        public double A220Load { get; set; }
+
+        /// <summary>
+        /// A2-1-20压力MPa
+        /// </summary>
+        public double A220Pressure { get; set; }
+
+        /// <summary>
+        /// A2-1-20伸长量MM
+        /// </summary>
+        public double A220Elongation { get; set; }
+
+        /// <summary>
+        /// A1-1-50(80)力KN
+        /// </summary>
+        public double A150Load { get; set; }
+
+        /// <summary>
+        /// A1-1-50(80)压力MPa
+        /// </summary>
+        public double A150Pressure { get; set; }
+
+        /// <summary>
+        /// A1-1-50(80)伸长量MM
+        /// </summary>
+        public double A150Elongation { get; set; }
+
+        /// <summary>
+        /// A2-1-50(80)力KN
+        /// </summary>
+        public double A250Load { get; set; }
+
+        /// <summary>
+        /// A2-1-50(80)压力MPa
+        /// </summary>
+        public double A250Pressure { get; set; }
+
+        /// <summary>
+        /// A2-1-50(80)伸长量MM
+        /// </summary>
+        public double A250Elongation { get; set; }
+
+        /// <summary>
+        /// A1-1-100力KN
+        /// </summary>
+        public double A1100Load { get; set; }
+
+        /// <summary>
+        /// A1-1-100压力MPa
+        /// </summary>
+        public double A1100Pressure { get; set; }
+
+        /// <summary>
+        /// A1-1-100伸长量MM
+        /// </summary>
+        public double A1100Elongation { get; set; }
+
+        /// <summary>
+        /// A2-1-100力KN
+        /// </summary>
+        public double A2100Load { get; set; }
+
+        /// <summary>
+        /// A2-1-100压力MPa
+        /// </summary>
+        public double A2100Pressure { get; set; }
+
+        /// <summary>
+        /// A2-1-100伸长量MM
+        /// </summary>
+        public double A2100Elongation { get; set; }
+
+        /// <summary>
+        /// A1-1-110力KN
+        /// </summary>
+        public double A1110Load { get; set; }
+
+        /// <summary>
+        /// A1-1-110压力MPa
+        /// </summary>
+        public double A1110Pressure { get; set; }
+
+        /// <summary>
+        /// A1-1-110伸长量MM
+        /// </summary>
+        public double A1110Elongation { get; set; }
+
+        /// <summary>
+        /// A2-1-110力KN
+        /// </summary>
+        public double A2110Load { get; set; }
+
+        /// <summary>
+        /// A2-1-110压力MPa
+        /// </summary>
+        public double A2110Pressure { get; set; }
+
+        /// <summary>
+        /// A2-1-110伸长量MM
+        /// </summary>
+        public double A2110Elongation { get; set; }
+
+        /// <summary>
+        /// A1实际伸长量MM
+        /// </summary>
+        public double A1ActualElongation { get; set; }
+
+        /// <summary>
+        /// A1回缩量MM
+        /// </summary>
+        public double A1RetractionAmount { get; set; }
+
+        /// <summary>
+        /// A2实际伸长量MM
+        /// </summary>
+        public double A2ActualElongation { get; set; }
+
+        /// <summary>
+        /// A2回缩量MM
+        /// </summary>
+        public double A2RetractionAmount { get; set; }
+
+
+        /// <summary>
+        /// 张拉完成所需时间
+        /// </summary>
+        public double? StretchTime { get; set; }
+
+        /// <summary>
+        /// 终压至持续张拉时间
+        /// </summary>
+        public double? SluiceTime1 { get; set; }
+
+        /// <summary>
+        /// 持压持续时间
+        /// </summary>
+        public double? SluiceTime2 { get; set; }
+        /// <summary>
+        /// 曲线数据
+        /// [[0,0],[112.27,0.63],[452.49,1.98]]
+        /// 
+        /// x: 压力KN
+        /// y: 伸长量MM
+        /// </summary>
+        public List<double[]>? Data1 { get; set; }
+        /// <summary>
+        /// 千斤顶编号
+        /// </summary>
+        public string? JackNo1 { get; set; }
+        /// <summary>
+        /// 油压表编号
+        /// </summary>
+        public string? OilPressureGaugeNo1 { get; set; }
+        /// <summary>
+        /// 油压表校准日期
+        /// </summary>
+        public DateTime? CalibrationDate1 { get; set; }
+
+        /// <summary>
+        /// 曲线数据
+        /// [[0,0],[112.27,0.63],[452.49,1.98]]
+        /// 
+        /// x: 压力KN
+        /// y: 伸长量MM
+        /// </summary>
+        public List<double[]>? Data2 { get; set; }
+        /// <summary>
+        /// 千斤顶编号
+        /// </summary>
+        public string? JackNo2 { get; set; }
+        /// <summary>
+        /// 油压表编号
+        /// </summary>
+        public string? OilPressureGaugeNo2 { get; set; }
+        /// <summary>
+        /// 油压表校准日期
+        /// </summary>
+        public DateTime? CalibrationDate2 { get; set; }
+    }
+}
