@@ -1,5 +1,4 @@
 using Zalvotia.Ics.Stretch.Enums;
-using Zalvotia.Ics.Stretch.StretchTemporaryDetails;
 using System;
 using Volo.Abp.Application.Dtos;
 

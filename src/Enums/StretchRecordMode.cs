@@ -1,0 +1,8 @@
+namespace Zalvotia.Ics.Stretch.Enums;
+
+/// <summary>
+/// 张拉模式
+/// </summary>
+public enum StretchRecordMode
+{
+}
