@@ -1,9 +1,14 @@
-// Stand-in for Volo.Abp.Authorization, which is not served here: the module and the permission
-// definitions, with only the members this project uses.
+// Stand-in for Volo.Abp.Authorization, which is not served here: the module, the permission
+// definitions and the host's part that runs the definition providers of the loaded modules, with
+// only the members this project uses. Whether a permission is enabled is asked of Volo.Abp.Core's
+// ISimpleStateCheckerManager<PermissionDefinition>.
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using Volo.Abp.DependencyInjection;
 using Volo.Abp.Localization;
 using Volo.Abp.Modularity;
+using Volo.Abp.Reflection;
 using Volo.Abp.SimpleStateChecking;
 
 namespace Volo.Abp.Authorization
@@ -79,6 +84,37 @@ namespace Volo.Abp.Authorization.Permissions
         internal IEnumerable<PermissionDefinition> WithChildren()
         {
             return Children.SelectMany(child => child.WithChildren()).Prepend(this);
+        }
+    }
+
+    /// <summary>
+    /// Runs every PermissionDefinitionProvider of the loaded modules once: every provider's Define,
+    /// then every provider's PostDefine. Keeps what they define.
+    /// </summary>
+    public class PermissionDefinitionManager : IPermissionDefinitionContext, ISingletonDependency
+    {
+        private readonly Dictionary<string, PermissionGroupDefinition> _groups = new();
+
+        public PermissionDefinitionManager(ITypeFinder typeFinder)
+        {
+            var providers = typeFinder.Types
+                .Where(type => !type.IsAbstract && typeof(PermissionDefinitionProvider).IsAssignableFrom(type))
+                .Select(type => (PermissionDefinitionProvider)Activator.CreateInstance(type)!)
+                .ToList();
+            providers.ForEach(provider => provider.Define(this));
+            providers.ForEach(provider => provider.PostDefine(this));
+        }
+
+        public PermissionGroupDefinition AddGroup(string name, LocalizableString displayName)
+        {
+            var group = new PermissionGroupDefinition(name, displayName);
+            _groups.Add(name, group);
+            return group;
+        }
+
+        public PermissionGroupDefinition GetGroup(string name)
+        {
+            return _groups[name];
         }
     }
 }

@@ -14,6 +14,12 @@ namespace Zalvotia.Ics.Stretch;
 [DependsOn(typeof(StretchApplicationContractsModule))]
 public class StretchTestModule : AbpModule
 {
+    public static async Task<IAbpApplicationWithInternalServiceProvider> StartAsync()
+    {
+        var application = await AbpApplicationFactory.CreateAsync<StretchTestModule>();
+        await application.InitializeAsync();
+        return application;
+    }
 }
 
 public class StretchApplicationContractsModuleTests
@@ -21,8 +27,7 @@ public class StretchApplicationContractsModuleTests
     [Fact]
     public async Task Application_initializes_with_the_module_and_its_dependencies()
     {
-        using var application = await AbpApplicationFactory.CreateAsync<StretchTestModule>();
-        await application.InitializeAsync();
+        using var application = await StretchTestModule.StartAsync();
 
         var modules = application.Modules.Select(module => module.Type).ToList();
         Assert.Contains(typeof(StretchApplicationContractsModule), modules);
