@@ -16,19 +16,19 @@ using var application = await AbpApplicationFactory.CreateAsync<StretchExampleMo
     options => options.Configuration.CommandLineArgs = args);
 await application.InitializeAsync();
 var services = application.ServiceProvider;
-var localizer = services.GetRequiredService<IStringLocalizerFactory>();
+var localizerFactory = services.GetRequiredService<IStringLocalizerFactory>();
 
 var featureChecker = services.GetRequiredService<IFeatureChecker>();
 foreach (var feature in services.GetRequiredService<FeatureDefinitionManager>().GetGroup(StretchFeatures.GroupName).Features)
 {
-    Console.WriteLine($"{feature.Name} ({feature.DisplayName.Localize(localizer)}): {await featureChecker.IsEnabledAsync(feature.Name)}");
+    Console.WriteLine($"{feature.Name} ({feature.DisplayName.Localize(localizerFactory)}): {await featureChecker.IsEnabledAsync(feature.Name)}");
 }
 
 var stateCheckers = services.GetRequiredService<ISimpleStateCheckerManager<PermissionDefinition>>();
 foreach (var permission in services.GetRequiredService<PermissionDefinitionManager>().GetGroup(StretchPermissions.GroupName).GetPermissionsWithChildren())
 {
     var state = await stateCheckers.IsEnabledAsync(permission) ? "enabled" : "disabled";
-    Console.WriteLine($"{permission.Name} ({permission.DisplayName.Localize(localizer)}): {state}");
+    Console.WriteLine($"{permission.Name} ({permission.DisplayName.Localize(localizerFactory)}): {state}");
 }
 
 [DependsOn(typeof(StretchApplicationContractsModule))]

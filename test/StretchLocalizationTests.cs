@@ -23,8 +23,8 @@ public class StretchLocalizationTests
             .Concat(permissions.GetPermissionsWithChildren().Select(permission => permission.DisplayName))
             .GroupBy(displayName => displayName.Name).Select(keys => keys.First()).ToList();
 
-        var localizer = services.GetRequiredService<IStringLocalizerFactory>();
-        var texts = displayNames.Select(displayName => displayName.Localize(localizer)).ToList();
+        var localizerFactory = services.GetRequiredService<IStringLocalizerFactory>();
+        var texts = displayNames.Select(displayName => displayName.Localize(localizerFactory)).ToList();
 
         Assert.Equal(20, displayNames.Count);
         Assert.All(texts, text => Assert.False(text.ResourceNotFound, text.Name));
