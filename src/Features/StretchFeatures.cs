@@ -3,7 +3,7 @@ using Volo.Abp.Reflection;
 namespace Zalvotia.Ics.Stretch.Features;
 
 /// <summary>
-/// Feature name constants. These are read by the permission provider as literal strings.
+/// Feature name constants. The permission provider ties its permissions to these features.
 /// </summary>
 public class StretchFeatures
 {

@@ -1,3 +1,4 @@
+using Zalvotia.Ics.Stretch.Features;
 using Zalvotia.Ics.Stretch.Localization;
 using Volo.Abp.Authorization.Permissions;
 using Volo.Abp.Localization;
@@ -17,30 +18,28 @@ public class StretchPermissionDefinitionProvider : PermissionDefinitionProvider
     {
 
 
-        // These literals must stay equal to StretchFeatures.EnableModule and EnableImportData.
-        // Renaming a feature without updating them disconnects the checks.
-        var enableModule = new StretchFeatureSimpleStateChecker("Ics.Stretch.EnableModule");
+        var enableModule = new StretchFeatureSimpleStateChecker(StretchFeatures.EnableModule);
         // One checker instance is shared by all permissions it is attached to. It holds only the
         // feature name.
-        var enableData_Import = new StretchFeatureSimpleStateChecker("Ics.Stretch.EnableImportData");
+        var enableImportData = new StretchFeatureSimpleStateChecker(StretchFeatures.EnableImportData);
 
         // The group must already exist from Define, which PostDefine is guaranteed to follow.
-        var groups = context.GetGroup(StretchPermissions.GroupName);
+        var group = context.GetGroup(StretchPermissions.GroupName);
         // Returns parents and children as one flat list, so nested permissions are reached without
         // recursion.
-        var childrens = groups.GetPermissionsWithChildren();
+        var permissions = group.GetPermissionsWithChildren();
         // Every permission in the group depends on the module feature.
-        foreach (var children in childrens)
+        foreach (var permission in permissions)
         {
             //1. 模块功能
-            children.StateCheckers.Add(enableModule);
+            permission.StateCheckers.Add(enableModule);
 
             //2.导入数据
-            if (children.Name == StretchPermissions.StretchRecord.ImportData)
+            if (permission.Name == StretchPermissions.StretchRecord.ImportData)
             {
                 // ImportData carries both checkers. All of them must pass, so it needs the module
                 // feature and the import feature together.
-                children.StateCheckers.Add(enableData_Import);
+                permission.StateCheckers.Add(enableImportData);
             }
         }
 
@@ -57,7 +56,7 @@ public class StretchPermissionDefinitionProvider : PermissionDefinitionProvider
         var myGroup = context.AddGroup(StretchPermissions.GroupName, L("Permission:Stretch"));
 
         // Home has no children. It only gates access to the main page.
-        var home = myGroup.AddPermission(StretchPermissions.Home, L("Permission:Home"));
+        myGroup.AddPermission(StretchPermissions.Home, L("Permission:Home"));
 
         // Devices (clients) with create, update and delete children.
         var stretchClient = myGroup.AddPermission(StretchPermissions.StretchClient.Default, L("Permission:StretchClient"));
@@ -80,10 +79,10 @@ public class StretchPermissionDefinitionProvider : PermissionDefinitionProvider
 
 
         // Temporary detail maintenance, with the same create/update/delete split as clients.
-        var qtsj = myGroup.AddPermission(StretchPermissions.StretchTemporaryDetail.Default, L("Permission:StretchTemporaryDetail"));
-        qtsj.AddChild(StretchPermissions.StretchTemporaryDetail.Create, L("Permission:Create"));
-        qtsj.AddChild(StretchPermissions.StretchTemporaryDetail.Update, L("Permission:Update"));
-        qtsj.AddChild(StretchPermissions.StretchTemporaryDetail.Delete, L("Permission:Delete"));
+        var stretchTemporaryDetail = myGroup.AddPermission(StretchPermissions.StretchTemporaryDetail.Default, L("Permission:StretchTemporaryDetail"));
+        stretchTemporaryDetail.AddChild(StretchPermissions.StretchTemporaryDetail.Create, L("Permission:Create"));
+        stretchTemporaryDetail.AddChild(StretchPermissions.StretchTemporaryDetail.Update, L("Permission:Update"));
+        stretchTemporaryDetail.AddChild(StretchPermissions.StretchTemporaryDetail.Delete, L("Permission:Delete"));
     }
 
     /// <summary>
