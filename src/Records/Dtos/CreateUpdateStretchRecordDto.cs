@@ -5,68 +5,68 @@ using Zalvotia.Ics.Stretch.Enums;
 namespace Zalvotia.Ics.Stretch.Records.Dtos
 {
     /// <summary>
-    /// 【接口契约文件】文件用途说明：创建更新记录数据传输对象 (Create/Update Stretch Record DTO)。
+    /// 创建更新记录数据传输对象 (Create/Update Stretch Record DTO)。
     /// </summary>
     [Serializable]
     public class CreateUpdateStretchRecordDto
     {
         /// <summary>
-        /// 【数据模型】 设备编号。
+        /// 设备编号。
         /// </summary>
         public string DeviceNo { get; set; }
 
         /// <summary>
-        /// 【数据模型】 施工承包单位。
+        /// 施工承包单位。
         /// </summary>
         public string ContractingUnit { get; set; }
 
         /// <summary>
-        /// 【数据模型】 监理单位。
+        /// 监理单位。
         /// </summary>
         public string SupervisionUnit { get; set; }
 
         /// <summary>
-        /// 【数据模型】 项目。
+        /// 项目。
         /// </summary>
         public string Project { get; set; }
 
         /// <summary>
-        /// 【数据模型】 工程。
+        /// 工程。
         /// </summary>
         public string Engineering { get; set; }
 
         /// <summary>
-        /// 【数据模型】 梁体编号。
+        /// 梁体编号。
         /// </summary>
         public string BridgeNo { get; set; }
 
         /// <summary>
-        /// 【数据模型】 张拉记录时间。
+        /// 张拉记录时间。
         /// </summary>
         public DateTime RecordTime { get; set; }
 
         /// <summary>
-        /// 【数据模型】 钢绞线数量。
+        /// 钢绞线数量。
         /// </summary>
         public int SteelStrandCount { get; set; }
 
         /// <summary>
-        /// 【数据模型】 强度。
+        /// 强度。
         /// </summary>
         public string Strength { get; set; }
 
         /// <summary>
-        /// 【数据模型】 回缩量。
+        /// 回缩量。
         /// </summary>
         public int RetractionAmount { get; set; }
 
         /// <summary>
-        /// 【数据模型】 张拉模式。
+        /// 张拉模式。
         /// </summary>
         public StretchRecordMode StretchMode { get; set; }
 
         /// <summary>
-        /// 【数据模型】 张拉明细集合。
+        /// 张拉明细集合。
         /// </summary>
         public List<CreateUpdateStretchDetailDto> Details { get; set; }
     }
