@@ -20,11 +20,4 @@ namespace Zalvotia.Ics.Stretch;
 )]
 public class StretchApplicationContractsModule : AbpModule
 {
-    /// <summary>
-    /// No setup is needed here. The attributes alone bring in the dependent modules.
-    /// </summary>
-    public StretchApplicationContractsModule()
-    {
-
-    }
 }

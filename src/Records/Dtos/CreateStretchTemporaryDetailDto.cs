@@ -286,7 +286,7 @@ namespace Zalvotia.Ics.Stretch.Records.Dtos
 
 
 
-        public string? Data1 { get; set; } = null;
+        public string? Data1 { get; set; }
         /// <summary>
         /// 千斤顶编号
         /// </summary>
@@ -305,7 +305,7 @@ namespace Zalvotia.Ics.Stretch.Records.Dtos
         /// Second curve as text, in the same point-array format shown for Data1. StretchDetailDto
         /// exposes the same data as a list of points.
         /// </summary>
-        public string? Data2 { get; set; } = null;
+        public string? Data2 { get; set; }
         /// <summary>
         /// 千斤顶编号
         /// </summary>

@@ -269,7 +269,7 @@ namespace Zalvotia.Ics.Stretch.Records.Dtos
         /// y: 伸长量MM
         /// </summary>
 
-        public string? Data1 { get; set; } = null;
+        public string? Data1 { get; set; }
         /// <summary>
         /// 千斤顶编号
         /// </summary>
@@ -286,7 +286,7 @@ namespace Zalvotia.Ics.Stretch.Records.Dtos
         /// <summary>
         /// Second curve stays unparsed text here, as in the create input.
         /// </summary>
-        public string? Data2 { get; set; } = null;
+        public string? Data2 { get; set; }
 
         /// <summary>
         /// 千斤顶编号
